@@ -387,7 +387,7 @@ namespace IxnoVex
         }
         private void SetCapImage()
         {
-            if (capProp.AEMode < imgAEMode.Images.Count)
+            if (capProp.AEMode * 4 < imgAEMode.Images.Count)
             {
                 lblAEMode.ImageIndex = (int)(capProp.AEMode*4)+3;
             }

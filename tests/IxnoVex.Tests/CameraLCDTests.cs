@@ -37,6 +37,8 @@ public class CameraLCDTests
             shown.Add(Shown(lcd, "lblTv") + " " + Shown(lcd, "lblAv"));
         }
         Assert.Equal(new[] { "False False", "True False", "False True", "True True" }, shown);
+        lcd.CaptureProperty = Sample.Capture(19);
+        Assert.Equal(3 * 4 + 3, Ui.Part<Label>(lcd, "lblAEMode").ImageIndex);
     }
 
     [Fact]

@@ -46,6 +46,9 @@ public class EOSLCDTests
         lcd.CaptureProperty = auto;
         Assert.Equal("", Ui.Part<Label>(lcd, "lblISO").Text);
         Assert.Equal(3, Image(lcd, "lblISO"));
+        // Four AE images a mode cover modes 0 to 15; a later mode keeps the last image shown.
+        lcd.CaptureProperty = Sample.Capture(19);
+        Assert.Equal(3 * 4 + 3, Image(lcd, "lblAEMode"));
     }
 
     [Fact]
