@@ -495,6 +495,7 @@ namespace IxnoVex
 
         private bool isSelected = false;
         private bool canSetAE = false;
+        private bool passingFocus = false;
         private System.Windows.Forms.ImageList imgISO;
 
         public CameraLCD()
@@ -686,9 +687,19 @@ namespace IxnoVex
                 isSelected = true;
                 Is_Focused(itemFocus);
             }
-            else
+            else if (!passingFocus)
             {
-                lblTv_MouseClick(sender, e);
+                // With every item hidden the chain would come back here without end, so it goes
+                // round once at most.
+                passingFocus = true;
+                try
+                {
+                    lblTv_MouseClick(sender, e);
+                }
+                finally
+                {
+                    passingFocus = false;
+                }
             }
         }
 

@@ -40,6 +40,7 @@ namespace IxnoVex
         private CameraProperties cprop = new CameraProperties();
         private bool isSelected;
         private bool canSetAE;
+        private bool passingFocus;
         public EOSLCD()
         {
             InitializeComponent();
@@ -989,9 +990,19 @@ namespace IxnoVex
                 isSelected = true;
                 Is_Focused(itemFocus);
             }
-            else
+            else if (!passingFocus)
             {
-                lblExposure_MouseClick(sender, e);
+                // With exposure, AF mode and metering all hidden the chain would come back here
+                // without end, so it goes round once at most.
+                passingFocus = true;
+                try
+                {
+                    lblExposure_MouseClick(sender, e);
+                }
+                finally
+                {
+                    passingFocus = false;
+                }
             }
         }
 

@@ -92,6 +92,9 @@ public class CameraLCDTests
         Ui.Click(single, "lblAEMode");
         var manual = Lcd(Sample.Descriptor(), 3);
         Ui.Click(manual, "exposureMeter");
+        // Disabled, the control hides every item, so CircleSelect finds none to focus.
+        single.Enabled = false;
+        single.CircleSelect();
         Assert.Equal(new[] { "focus Tv", "focus AEMode" }, events);
     }
 

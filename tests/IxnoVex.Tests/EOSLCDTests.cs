@@ -119,6 +119,8 @@ public class EOSLCDTests
         var lcd = Lcd(descriptor, capture);
         Ui.Click(lcd, "lblAEMode");
         Ui.Click(lcd, "lblAFMode");
+        lcd.Enabled = false;
+        lcd.CircleSelect();
         lcd.IsSelected = false;
         lcd.ChangeParameter(+1);
         Assert.False(lcd.IsSelected);
