@@ -65,9 +65,9 @@ namespace IxnoVex
             {
                 if (ApertureValue[index].intVal == value) break;
             }
-            // Unlike the ISO lookup, an unmatched aperture code falls back to the first entry, so
-            // it shows "F1.0" rather than the "unknown" entry at the end of the table.
-            if (index >= ApertureValue.Length) index = 0;
+            // As in the ISO lookup, an unmatched aperture code falls back to the last entry,
+            // "unknown".
+            if (index >= ApertureValue.Length) index = ApertureValue.Length - 1;
             return ApertureValue[index].strVal;
         }
         /// <summary>
@@ -82,9 +82,8 @@ namespace IxnoVex
             {
                 if (ShutterSpeed[index].intVal == value) break;
             }
-            // An unmatched code falls back to the first entry and shows "30\"". The 0xFFFF
-            // "unknown" entry is returned only when the camera actually reports 0xFFFF.
-            if (index >= ShutterSpeed.Length) index = 0;
+            // An unmatched code falls back to the last entry, "unknown".
+            if (index >= ShutterSpeed.Length) index = ShutterSpeed.Length - 1;
             return ShutterSpeed[index].strVal;
         }
 

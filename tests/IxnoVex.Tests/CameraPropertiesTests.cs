@@ -22,8 +22,8 @@ public class CameraPropertiesTests
         Assert.Equal("", props.GetAEMode(16));
         Assert.Equal("", props.GetAEMode(255));
         Assert.Equal("AUTO", props.GetISOSpeedCamera(0x12345));
-        Assert.Equal("F1.0", props.GetApertureValue(0x7F));
-        Assert.Equal("30\"", props.GetShutterSpeed(0x7F));
+        Assert.Equal("unknown", props.GetApertureValue(0x7F));
+        Assert.Equal("unknown", props.GetShutterSpeed(0x7F));
     }
 
     [Fact]
