@@ -159,7 +159,11 @@ namespace IxnoVex
             }
             for (int i = 0; i < imglist.Images.Count; i++) {
                 int temp = i + 1;
-                imglist.Images[i].Save(temppath + name + temp.ToString("00") +  ".png");
+                // Each Images[] read is a new copy, so it is disposed once saved.
+                using (System.Drawing.Image image = imglist.Images[i])
+                {
+                    image.Save(temppath + name + temp.ToString("00") +  ".png");
+                }
             }
         
         }
@@ -655,7 +659,7 @@ namespace IxnoVex
                     returnvalue = 18;
                     break;
                 case EDSDK.ImageQuality.EdsImageQuality_SRS3JF:
-                    returnvalue = 19;
+                    returnvalue = 18;
                     break;
                 case EDSDK.ImageQuality.EdsImageQuality_SRLJ:
                     returnvalue = 10;
