@@ -102,10 +102,12 @@ public partial class ExposureCompensation : UserControl
     /// <summary>
     /// The two-stop scale uses images 0 to 2 and the three-stop scale uses 3 to 5, each offset by
     /// imgShift, so imgShift must stay within 0 to 2. Only the two-stop image is cached; the
-    /// three-stop branch resets curentimg to -1 so a later switch back reloads it.
+    /// three-stop branch resets curentimg to -1 so a later switch back reloads it. A replaced
+    /// background is disposed, since each Images[] read is a new copy.
     /// </summary>
     private void SetImage()
     {
+        Image old = this.BackgroundImage;
         int x = GetPosition(this.exposval);
         if ((int)scaleLenght == 0)
         {
@@ -123,6 +125,7 @@ public partial class ExposureCompensation : UserControl
             this.curentimg = -1;
             this.picPoint.Location = new Point(x - 2, 9);
         }
+        if (old != null && old != this.BackgroundImage) old.Dispose();
     }
 
     private int GetPosition(uint exval)

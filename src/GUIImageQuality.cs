@@ -68,13 +68,12 @@ public partial class GUIImageQuality : UserControl
     }
     
     /// <summary>
-    /// Setting this does not redraw; the frame changes on the next hover, leave or imageQuality
-    /// change.
+    /// Setting this redraws, so the frame follows at once.
     /// </summary>
     public bool Selected
     {
         get { return selected; }
-        set { selected = value; }
+        set { selected = value; this.DrawImage(); }
     }
     #endregion
 
@@ -171,9 +170,9 @@ public partial class GUIImageQuality : UserControl
     }
 
     /// <summary>
-    /// Builds a new bitmap on each call and layers it in order: the background, then the format
-    /// icons placed from the right edge, then the selection or hover frame last so it covers the
-    /// icons. Selected wins over hover.
+    /// Builds a new bitmap on each call, in place of the last one, and layers it in order: the
+    /// background, then the format icons placed from the right edge, then the selection or hover
+    /// frame last so it covers the icons. Selected wins over hover.
     /// </summary>
     private void DrawImage()
     {
@@ -192,16 +191,23 @@ public partial class GUIImageQuality : UserControl
             }
             else // jpeg only
             {
-                gr.DrawImage(imgLMS.Images[lms], new Point(this.Width - 10, grid));
-                gr.DrawImage(imgSize.Images[ims], new Point(this.Width - 17, grid));
+                // Each Images[] read is a new copy, so it is disposed once drawn.
+                using (Image l = imgLMS.Images[lms], s = imgSize.Images[ims])
+                {
+                    gr.DrawImage(l, new Point(this.Width - 10, grid));
+                    gr.DrawImage(s, new Point(this.Width - 17, grid));
+                }
             }
         }
         else
         {
             gr.DrawImage(plus, new Point(this.Width - 22, grid + 2));
             gr.DrawImage(raw, new Point(this.Width - raw.Width - 27, grid));
-            gr.DrawImage(imgLMS.Images[lms], new Point(this.Width - 10, grid));
-            gr.DrawImage(imgSize.Images[ims], new Point(this.Width - 17, grid));
+            using (Image l = imgLMS.Images[lms], s = imgSize.Images[ims])
+            {
+                gr.DrawImage(l, new Point(this.Width - 10, grid));
+                gr.DrawImage(s, new Point(this.Width - 17, grid));
+            }
         }
 
         if (selected)
@@ -209,7 +215,9 @@ public partial class GUIImageQuality : UserControl
         else if (onhover)
             gr.DrawImage(border, new Point(0, 0));
 
+        Image old = this.BackgroundImage;
         this.BackgroundImage = setbg;
+        if (old != null) old.Dispose();
         gr.Dispose();
     }
     #endregion
