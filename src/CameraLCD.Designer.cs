@@ -827,6 +827,7 @@ namespace IxnoVex
             if (guiImageQuality.Visible)
             {
                 ClearFocusItem();
+                guiImageQuality.Selected = true;
 
                 itemFocus = ItemFocused.ImgQuality;
                 isSelected = true;
@@ -956,6 +957,7 @@ namespace IxnoVex
             lblISO.ImageIndex = 0;
             lblMeter.ImageIndex = (int)capProp.MeteringMode * 3;
             exposureMeter.ImageBackGround = 0;
+            guiImageQuality.Selected = false;
 
             itemFocus = ItemFocused.None;
         }
