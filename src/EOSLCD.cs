@@ -996,8 +996,8 @@ namespace IxnoVex
             }
             else if (!passingFocus)
             {
-                // With exposure, AF mode and metering all hidden the chain would come back here
-                // without end, so it goes round once at most.
+                // When none of exposure, AF mode and metering can take the focus, the chain would
+                // come back here without end, so it goes round once at most.
                 passingFocus = true;
                 try
                 {
