@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace IxnoVex {
 public partial class GUIImageQuality : UserControl
 {
-    #region memeber
+    #region member
         //Bitmap
         Bitmap bg = global::IxnoVex.Properties.Resources.bg;
         Bitmap border = global::IxnoVex.Properties.Resources.border;
@@ -87,27 +87,27 @@ public partial class GUIImageQuality : UserControl
     private void SetImage()
     {
         uint jpg;
-        uint avalE;
-        int pix;
+        uint format;
+        int quality;
 
         jpg = (uint)imgQ & 0x0000ffff;
-        isRawJpeg = (jpg == 0x0000FF0F) ? false : true;
+        isRawJpeg = jpg != 0x0000FF0F;
 
         if (!isRawJpeg)
         {
-            avalE = (uint)imgQ & 0x00F00000;
+            format = (uint)imgQ & 0x00F00000;
             // In single-format mode a 1 in bits 20-23 means JPEG only, and any other value is
             // drawn as RAW.
-            isRaw = (avalE == 0x00100000) ? false : true;
+            isRaw = format != 0x00100000;
             if (!isRaw)
             {
-                pix = (int)((uint)imgQ & 0x000F0000);
-                ims = (pix == 0x30000) ? 0 : 1;
+                quality = (int)((uint)imgQ & 0x000F0000);
+                ims = (quality == 0x30000) ? 0 : 1;
 
                 // The top byte picks the imgLMS index: 0 gives index 0, 1 gives index 1, and 2,
                 // 0xE, 0xF and 0x10 all share index 2.
-                int Llms = (int)((uint)imgQ & 0xFF000000);
-                switch (Llms)
+                int size = (int)((uint)imgQ & 0xFF000000);
+                switch (size)
                 {
                     case 0: lms = 0;
                         break;
@@ -149,11 +149,11 @@ public partial class GUIImageQuality : UserControl
                 case 0x02640000: raw = global::IxnoVex.Properties.Resources.SRAW2;
                     break;
             }
-            int jlx = (int)((uint)imgQ & 0x0000000f);
-            ims = (jlx == 0x3) ? 0 : 1;
+            quality = (int)((uint)imgQ & 0x0000000f);
+            ims = (quality == 0x3) ? 0 : 1;
 
-            int Llms = (int)((uint)imgQ & 0xFF00);
-            switch (Llms)
+            int size = (int)((uint)imgQ & 0xFF00);
+            switch (size)
             {
                 case 0: lms = 0;
                     break;
