@@ -109,7 +109,7 @@ public partial class ExposureCompensation : UserControl
     {
         Image old = this.BackgroundImage;
         int x = GetPosition(this.exposval);
-        if ((int)scaleLenght == 0)
+        if (scaleLenght == ScaleLength.Scale2)
         {
             if (curentimg != imgShift)
             {
