@@ -151,18 +151,16 @@ namespace IxnoVex
         /// are overwritten.
         /// </summary>
         private void export(ImageList imglist, string name) {
-            string temppath = @"C:\imgexport\";
-            temppath = temppath + name+ @"\";
-            if (!System.IO.Directory.Exists(temppath))
+            string folder = @"C:\imgexport\" + name + @"\";
+            if (!System.IO.Directory.Exists(folder))
             {
-                System.IO.Directory.CreateDirectory(temppath);
+                System.IO.Directory.CreateDirectory(folder);
             }
             for (int i = 0; i < imglist.Images.Count; i++) {
-                int temp = i + 1;
                 // Each Images[] read is a new copy, so it is disposed once saved.
                 using (System.Drawing.Image image = imglist.Images[i])
                 {
-                    image.Save(temppath + name + temp.ToString("00") +  ".png");
+                    image.Save(folder + name + (i + 1).ToString("00") + ".png");
                 }
             }
         
@@ -400,7 +398,7 @@ namespace IxnoVex
             // shows only Av, and 3 shows both. Modes 5 and 9 hide Tv and Av but leave exposure
             // compensation as it was, and any other mode hides all three. Hidden labels are
             // skipped by the click chain.
-            switch ((uint)capProp.AEMode)
+            switch (capProp.AEMode)
             {
                 case 0:
                     lblTv.Visible = false;
@@ -1116,18 +1114,18 @@ namespace IxnoVex
                         // FindIndex gives -1 when the current value is not in the list. So a shift
                         // of +1 lands on the first entry, and a shift of -1 gives -2, which the
                         // checks below turn into the last entry.
-                        int tmp = camPropDesc.AEMode.FindIndex(FindInt) + shift;
+                        int index = camPropDesc.AEMode.FindIndex(FindInt) + shift;
                         // Out-of-range results wrap in one step, not by modulo. With 5 entries,
                         // index 4 plus 1 becomes 0, and index 1 minus 3 becomes 4, not 3.
-                        if (tmp < 0)
+                        if (index < 0)
                         {
-                            tmp = camPropDesc.AEMode.Count - 1;
+                            index = camPropDesc.AEMode.Count - 1;
                         }
-                        if (tmp > camPropDesc.AEMode.Count - 1)
+                        if (index > camPropDesc.AEMode.Count - 1)
                         {
-                            tmp = 0;
+                            index = 0;
                         }
-                        capProp.AEMode = (uint)camPropDesc.AEMode[tmp];
+                        capProp.AEMode = (uint)camPropDesc.AEMode[index];
                         this.SetCapImage();
                         // Property_Changed is invoked without a null check, so a handler must be
                         // attached before any value is stepped.
@@ -1138,16 +1136,16 @@ namespace IxnoVex
                     if (camPropDesc.AFMode != null && camPropDesc.AFMode.Count > 0)
                     {
                         intfind = (int)capProp.AFMode;
-                        int tmp = camPropDesc.AFMode.FindIndex(FindInt) + shift;
-                        if (tmp < 0)
+                        int index = camPropDesc.AFMode.FindIndex(FindInt) + shift;
+                        if (index < 0)
                         {
-                            tmp = camPropDesc.AFMode.Count - 1;
+                            index = camPropDesc.AFMode.Count - 1;
                         }
-                        if (tmp > camPropDesc.AFMode.Count - 1)
+                        if (index > camPropDesc.AFMode.Count - 1)
                         {
-                            tmp = 0;
+                            index = 0;
                         }
-                        capProp.AFMode = (uint)camPropDesc.AFMode[tmp];
+                        capProp.AFMode = (uint)camPropDesc.AFMode[index];
                         this.SetCapImage();
                         Property_Changed(0x404u, capProp.AFMode);
                     }
@@ -1156,18 +1154,18 @@ namespace IxnoVex
                     if (camPropDesc.Tv != null && camPropDesc.Tv.Count > 0)
                     {
                         intfind = (int)capProp.Tv;
-                        int tmp = camPropDesc.Tv.FindIndex(FindInt) + shift;
+                        int index = camPropDesc.Tv.FindIndex(FindInt) + shift;
                         // Tv, Av and exposure compensation stop at the ends instead of wrapping.
                         // With 5 entries, index 4 plus 1 stays 4, and index 0 minus 1 stays 0.
-                        if (tmp < 0)
+                        if (index < 0)
                         {
-                            tmp = 0;
+                            index = 0;
                         }
-                        if (tmp > camPropDesc.Tv.Count - 1)
+                        if (index > camPropDesc.Tv.Count - 1)
                         {
-                            tmp = camPropDesc.Tv.Count - 1;
+                            index = camPropDesc.Tv.Count - 1;
                         }
-                        capProp.Tv = (uint)camPropDesc.Tv[tmp];
+                        capProp.Tv = (uint)camPropDesc.Tv[index];
                         this.SetCapImage();
                         Property_Changed(0x406u, capProp.Tv);
                     }
@@ -1176,16 +1174,16 @@ namespace IxnoVex
                     if (camPropDesc.Av != null && camPropDesc.Av.Count > 0)
                     {
                         intfind = (int)capProp.Av;
-                        int tmp = camPropDesc.Av.FindIndex(FindInt) + shift;
-                        if (tmp < 0)
+                        int index = camPropDesc.Av.FindIndex(FindInt) + shift;
+                        if (index < 0)
                         {
-                            tmp = 0;
+                            index = 0;
                         }
-                        if (tmp > camPropDesc.Av.Count - 1)
+                        if (index > camPropDesc.Av.Count - 1)
                         {
-                            tmp = camPropDesc.Av.Count - 1;
+                            index = camPropDesc.Av.Count - 1;
                         }
-                        capProp.Av = (uint)camPropDesc.Av[tmp];
+                        capProp.Av = (uint)camPropDesc.Av[index];
                         this.SetCapImage();
                         Property_Changed(0x405u, capProp.Av);
                     }
@@ -1194,16 +1192,16 @@ namespace IxnoVex
                     if (camPropDesc.WhiteBalance != null && camPropDesc.WhiteBalance.Count > 0)
                     {
                         intfind = camProp.WhiteBalance;
-                        int tmp = camPropDesc.WhiteBalance.FindIndex(FindInt) + shift;
-                        if (tmp < 0)
+                        int index = camPropDesc.WhiteBalance.FindIndex(FindInt) + shift;
+                        if (index < 0)
                         {
-                            tmp = camPropDesc.WhiteBalance.Count - 1;
+                            index = camPropDesc.WhiteBalance.Count - 1;
                         }
-                        if (tmp > camPropDesc.WhiteBalance.Count - 1)
+                        if (index > camPropDesc.WhiteBalance.Count - 1)
                         {
-                            tmp = 0;
+                            index = 0;
                         }
-                        camProp.WhiteBalance = camPropDesc.WhiteBalance[tmp];
+                        camProp.WhiteBalance = camPropDesc.WhiteBalance[index];
                         this.SetCamImage();
                         Property_Changed(0x106u, (uint)camProp.WhiteBalance);
                     }
@@ -1212,20 +1210,20 @@ namespace IxnoVex
                     if ((camPropDesc.ImageQuality != null) && (camPropDesc.ImageQuality.Count > 0))
                     {
                         intfind = (int)camProp.ImageQuality;
-                        int tmp = camPropDesc.ImageQuality.FindIndex(FindInt) + shift;
-                        if (tmp < 0)
+                        int index = camPropDesc.ImageQuality.FindIndex(FindInt) + shift;
+                        if (index < 0)
                         {
-                            tmp = camPropDesc.ImageQuality.Count - 1;
+                            index = camPropDesc.ImageQuality.Count - 1;
                         }
-                        if (tmp > camPropDesc.ImageQuality.Count - 1)
+                        if (index > camPropDesc.ImageQuality.Count - 1)
                         {
-                            tmp = 0;
+                            index = 0;
                         }
                         // Only entries whose low 16 bits equal 0xFF0F are applied. Any other entry
                         // leaves the quality, the display and the event untouched.
-                        if ((camPropDesc.ImageQuality[tmp] & 0xFFFF) == 0xFF0F)
+                        if ((camPropDesc.ImageQuality[index] & 0xFFFF) == 0xFF0F)
                         {
-                            camProp.ImageQuality = (uint)camPropDesc.ImageQuality[tmp];
+                            camProp.ImageQuality = (uint)camPropDesc.ImageQuality[index];
                             this.SetCamImage();
                             Property_Changed(0x100u, camProp.ImageQuality);
                         }
@@ -1235,16 +1233,16 @@ namespace IxnoVex
                     if (camPropDesc.ISOSpeed != null && camPropDesc.ISOSpeed.Count > 0)
                     {
                         intfind = (int)capProp.ISOSpeed;
-                        int tmp = camPropDesc.ISOSpeed.FindIndex(FindInt) + shift;
-                        if (tmp < 0)
+                        int index = camPropDesc.ISOSpeed.FindIndex(FindInt) + shift;
+                        if (index < 0)
                         {
-                            tmp = camPropDesc.ISOSpeed.Count - 1;
+                            index = camPropDesc.ISOSpeed.Count - 1;
                         }
-                        if (tmp > camPropDesc.ISOSpeed.Count - 1)
+                        if (index > camPropDesc.ISOSpeed.Count - 1)
                         {
-                            tmp = 0;
+                            index = 0;
                         }
-                        capProp.ISOSpeed = (uint)camPropDesc.ISOSpeed[tmp];
+                        capProp.ISOSpeed = (uint)camPropDesc.ISOSpeed[index];
                         this.SetCapImage();
                         Property_Changed(0x402u, capProp.ISOSpeed);
                     }
@@ -1253,16 +1251,16 @@ namespace IxnoVex
                     if (camPropDesc.MeteringMode != null && camPropDesc.MeteringMode.Count > 0)
                     {
                         intfind = (int)capProp.MeteringMode;
-                        int tmp = camPropDesc.MeteringMode.FindIndex(FindInt) + shift;
-                        if (tmp < 0)
+                        int index = camPropDesc.MeteringMode.FindIndex(FindInt) + shift;
+                        if (index < 0)
                         {
-                            tmp = camPropDesc.MeteringMode.Count - 1;
+                            index = camPropDesc.MeteringMode.Count - 1;
                         }
-                        if (tmp > camPropDesc.MeteringMode.Count - 1)
+                        if (index > camPropDesc.MeteringMode.Count - 1)
                         {
-                            tmp = 0;
+                            index = 0;
                         }
-                        capProp.MeteringMode = (uint)camPropDesc.MeteringMode[tmp];
+                        capProp.MeteringMode = (uint)camPropDesc.MeteringMode[index];
                         this.SetCapImage();
                         Property_Changed(0x403u, capProp.MeteringMode);
                     }
@@ -1271,16 +1269,16 @@ namespace IxnoVex
                     if (camPropDesc.ExposureCompensation != null && camPropDesc.ExposureCompensation.Count > 0)
                     {
                         intfind = (int)capProp.ExposureCompensation;
-                        int tmp = camPropDesc.ExposureCompensation.FindIndex(FindInt) + shift;
-                        if (tmp < 0)
+                        int index = camPropDesc.ExposureCompensation.FindIndex(FindInt) + shift;
+                        if (index < 0)
                         {
-                            tmp = 0;
+                            index = 0;
                         }
-                        if (tmp > camPropDesc.ExposureCompensation.Count - 1)
+                        if (index > camPropDesc.ExposureCompensation.Count - 1)
                         {
-                            tmp = camPropDesc.ExposureCompensation.Count - 1;
+                            index = camPropDesc.ExposureCompensation.Count - 1;
                         }
-                        capProp.ExposureCompensation = (uint)camPropDesc.ExposureCompensation[tmp];
+                        capProp.ExposureCompensation = (uint)camPropDesc.ExposureCompensation[index];
                         this.SetCapImage();
                         Property_Changed(0x407u, capProp.ExposureCompensation);
                         
