@@ -593,7 +593,7 @@ namespace IxnoVex
                 }
             }
 
-            this.guiImageQuality.Selected = itemFocus == ItemFocused.ImgQuality ? true : false;
+            this.guiImageQuality.Selected = itemFocus == ItemFocused.ImgQuality;
             this.guiImageQuality.imageQuality = (EDSDK.ImageQuality)camProp.ImageQuality;
 
             if (camPropDesc.AEMode != null && camPropDesc.AEMode.Count > 1)
