@@ -7,8 +7,6 @@ namespace IxnoVex
     public class CameraProperties
     {
 
-        uint err;
-
         public string GetAEMode(uint mode)
         {
             string str = "";
@@ -16,7 +14,7 @@ namespace IxnoVex
             // so AEMode entries 0-15 must stay in code order. Any other code, including 255,
             // returns an empty string even though the table has an entry for 255.
             if (mode < 16)
-                str = AEMode[(int)mode].strVal.ToString();
+                str = AEMode[mode].strVal;
             return str;
         }
 
@@ -34,7 +32,7 @@ namespace IxnoVex
             // An unmatched code falls back to the last entry, which is "AUTO" (0xFFFFFFFF). Keep
             // AUTO as the final element or unknown codes will show a different ISO.
             if (index >= ISOSpeedCamera.Length) index = ISOSpeedCamera.Length-1;
-            return ISOSpeedCamera[index].strVal.ToString();
+            return ISOSpeedCamera[index].strVal;
         }
 
         public uint GetISOSpeed(string value)
